@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using CustomTimeline.Components;
-using CustomTimeline.Components.Camera;
-using CustomTimeline.Components.Emblem;
-using CustomTimeline.Components.Render;
-using CustomTimeline.Components.Voice;
 using CustomTimeline.Utility;
 using UnityEngine;
 using UnityEngine.Playables;

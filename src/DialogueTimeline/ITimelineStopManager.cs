@@ -13,6 +13,7 @@ public class ITimelineStopManager : Il2CppObjectBase
     private static readonly IntPtr RequestStopMethod;
     private static readonly IntPtr IsSubscribedMethod;
     private static readonly IntPtr RestartMethod;
+    private static readonly IntPtr RevertCamerasMethod;
 
     static ITimelineStopManager()
     {
@@ -25,6 +26,7 @@ public class ITimelineStopManager : Il2CppObjectBase
         RequestStopMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663347);
         IsSubscribedMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663348);
         RestartMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663349);
+        RevertCamerasMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663350);
     }
 
     public ITimelineStopManager(IntPtr pointer) : base(pointer) { }
@@ -83,5 +85,12 @@ public class ITimelineStopManager : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         InvokeVirtual(RestartMethod, null);
+    }
+
+    [CallerCount(0)]
+    public virtual unsafe void RevertCameras()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        InvokeVirtual(RevertCamerasMethod, null);
     }
 }
