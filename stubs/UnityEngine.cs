@@ -75,7 +75,7 @@ namespace UnityEngine.Timeline
 
     public class IPropertyCollector : Il2CppSystem.Object
     {
-        private static readonly NativeClass Class = NativeRuntime.Register("UnityEngine.CoreModule.dll", "UnityEngine.Playables", "IPropertyCollector");
+        private static readonly NativeClass Class = NativeRuntime.Register("Unity.Timeline.dll", "UnityEngine.Timeline", "IPropertyCollector");
 
         public IPropertyCollector() : base(NativeRuntime.New(Class))
         {
