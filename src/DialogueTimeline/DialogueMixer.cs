@@ -31,31 +31,29 @@ namespace CustomTimeline.DialogueTimeline
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj;
-                IntPtr* exc = null;
+                IntPtr exception;
                 // The getter takes no arguments, so a null argument array is passed and the result
                 // comes back as a raw native object pointer.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DialogueMixer.NativeMethodInfoPtr_get_TimelineStopManager_Public_get_ITimelineStopManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((exc == null) ? null : ((void*)exc)), out obj);
-                // A native exception is reported through obj and is rethrown here as a managed
-                // exception, before the result is used.
-                Il2CppException.RaiseExceptionIfNecessary(obj);
-                IntPtr intPtr = ptr;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(DialogueMixer.NativeMethodInfoPtr_get_TimelineStopManager_Public_get_ITimelineStopManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                // A native exception is reported through the out parameter and is rethrown here as a
+                // managed exception, before the result is used.
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer means no stop manager is set, so null is returned rather than a
                 // wrapper around zero.
-                return (intPtr == IntPtr.Zero) ? null : new ITimelineStopManager(intPtr);
+                return (result == IntPtr.Zero) ? null : new ITimelineStopManager(result);
             }
             [CallerCount(26)]
             [CachedScanResults(RefRangeStart = 23387, RefRangeEnd = 23413, XrefRangeStart = 23387, XrefRangeEnd = 23413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj;
+                IntPtr exception;
                 // One argument slot holds the native pointer of value. The NotNull conversion is
                 // used only for this.
-                IntPtr* exc = stackalloc IntPtr[1];
-                *exc = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DialogueMixer.NativeMethodInfoPtr_set_TimelineStopManager_Public_set_Void_ITimelineStopManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((exc == null) ? null : ((void*)exc)), out obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IL2CPP.il2cpp_runtime_invoke(DialogueMixer.NativeMethodInfoPtr_set_TimelineStopManager_Public_set_Void_ITimelineStopManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
         
@@ -63,9 +61,9 @@ namespace CustomTimeline.DialogueTimeline
         [CachedScanResults(RefRangeStart = 29822, RefRangeEnd = 30022, XrefRangeStart = 29822, XrefRangeEnd = 30022, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe DialogueMixer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueMixer>.NativeClassPtr))
         {
-            IntPtr obj;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DialogueMixer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(DialogueMixer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         static DialogueMixer()

@@ -26,23 +26,23 @@ namespace CustomTimeline.DialogueTimeline
         public override unsafe void OnCreateClip(TimelineClip clip)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj;
-            IntPtr* exc = stackalloc IntPtr[1];
-            *exc = IL2CPP.Il2CppObjectBaseToPtr(clip);
+            IntPtr exception;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(clip);
             // The method is resolved against the object's actual class, so an override in a native
             // subclass runs instead of this base method.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DialogueTrack.NativeMethodInfoPtr_OnCreateClip_Protected_Virtual_Void_TimelineClip_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((exc == null) ? null : ((void*)exc)), out obj);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DialogueTrack.NativeMethodInfoPtr_OnCreateClip_Protected_Virtual_Void_TimelineClip_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is rethrown here as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 900651, XrefRangeEnd = 900655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe DialogueTrack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueTrack>.NativeClassPtr))
         {
-            IntPtr obj;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(DialogueTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(DialogueTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         static DialogueTrack()
