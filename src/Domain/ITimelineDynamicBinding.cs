@@ -21,14 +21,14 @@ namespace CustomTimeline.Domain
         public unsafe virtual void Resolve(PlayableDirector playableDirector)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(playableDirector);
+            IntPtr exception;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(playableDirector);
             // The slot is looked up on this object's native class, so a subclass's override runs
             // rather than the abstract base method.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomTimeline.Domain.ITimelineDynamicBinding.NativeMethodInfoPtr_Resolve_Public_Abstract_Virtual_New_Void_PlayableDirector_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomTimeline.Domain.ITimelineDynamicBinding.NativeMethodInfoPtr_Resolve_Public_Abstract_Virtual_New_Void_PlayableDirector_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is rethrown here as a managed one instead of being lost.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         static ITimelineDynamicBinding()

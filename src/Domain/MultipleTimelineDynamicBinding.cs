@@ -28,13 +28,13 @@ namespace CustomTimeline.Domain
         [CachedScanResults(RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe MultipleTimelineDynamicBinding(List<ITimelineDynamicBinding> timelineDynamicBindings) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomTimeline.Domain.MultipleTimelineDynamicBinding>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(timelineDynamicBindings);
+            IntPtr exception;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(timelineDynamicBindings);
             // The native object is allocated in the chained constructor first, then the native
             // constructor is invoked on it with the list pointer, so the field is set natively.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTimeline.Domain.MultipleTimelineDynamicBinding.NativeMethodInfoPtr__ctor_Public_Void_List_1_ITimelineDynamicBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(CustomTimeline.Domain.MultipleTimelineDynamicBinding.NativeMethodInfoPtr__ctor_Public_Void_List_1_ITimelineDynamicBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
@@ -43,13 +43,13 @@ namespace CustomTimeline.Domain
         public unsafe virtual void Resolve(PlayableDirector playableDirector)
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-	        IntPtr intPtr;
-	        IntPtr* ptr = stackalloc IntPtr[1];
-	        *ptr = IL2CPP.Il2CppObjectBaseToPtr(playableDirector);
+	        IntPtr exception;
+	        IntPtr* args = stackalloc IntPtr[1];
+	        *args = IL2CPP.Il2CppObjectBaseToPtr(playableDirector);
 	        // Called directly by its method pointer, with no virtual lookup, so the native
 	        // implementation of this class always runs even on a subclass.
-	        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomTimeline.Domain.MultipleTimelineDynamicBinding.NativeMethodInfoPtr_Resolve_Public_Virtual_Final_New_Void_PlayableDirector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	        IL2CPP.il2cpp_runtime_invoke(CustomTimeline.Domain.MultipleTimelineDynamicBinding.NativeMethodInfoPtr_Resolve_Public_Virtual_Final_New_Void_PlayableDirector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         public unsafe List<ITimelineDynamicBinding> _timelineDynamicBindings
@@ -59,21 +59,11 @@ namespace CustomTimeline.Domain
 				// The field's address is the object base plus the offset the native runtime
 				// reports, resolved afresh on each read.
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(CustomTimeline.Domain.MultipleTimelineDynamicBinding.NativeFieldInfoPtr__timelineDynamicBindings));
-				IntPtr intPtr2 = *(IntPtr*)intPtr;
-				List<ITimelineDynamicBinding> result;
+				IntPtr fieldValue = *(IntPtr*)intPtr;
 				// A zero pointer in the field comes back as null rather than as a wrapper around
-				// nothing.
-				if (intPtr2 == IntPtr.Zero)
-				{
-					result = null;
-				}
-				else
-				{
-					// Each read builds a new wrapper over the same native list, so two reads give
-					// distinct managed objects that share contents.
-					result = new List<ITimelineDynamicBinding>(intPtr2);
-				}
-				return result;
+				// nothing. Otherwise each read builds a new wrapper over the same native list, so
+				// two reads give distinct managed objects that share contents.
+				return fieldValue == IntPtr.Zero ? null : new List<ITimelineDynamicBinding>(fieldValue);
 			}
 			set
 			{
