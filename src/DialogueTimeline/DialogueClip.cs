@@ -25,11 +25,11 @@ namespace CustomTimeline.DialogueTimeline
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr_get_TimelineStopManager_Public_get_ITimelineStopManager_0, intPtr, null, out intPtr2);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr_get_TimelineStopManager_Public_get_ITimelineStopManager_0, intPtr, null, out exception);
 				// A native exception is rethrown here as a managed one, before the returned
 				// pointer is used.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer maps to null. Otherwise every call builds a new wrapper, so two
 				// reads give distinct instances around the same native object.
 				return result == IntPtr.Zero ? null : new ITimelineStopManager(result);
@@ -39,11 +39,11 @@ namespace CustomTimeline.DialogueTimeline
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2;
+				IntPtr exception;
 				IntPtr* args = stackalloc IntPtr[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr_set_TimelineStopManager_Public_set_Void_ITimelineStopManager_0, intPtr, (void**)args, out intPtr2);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr_set_TimelineStopManager_Public_set_Void_ITimelineStopManager_0, intPtr, (void**)args, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -54,9 +54,9 @@ namespace CustomTimeline.DialogueTimeline
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, intPtr, null, out intPtr2);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, intPtr, null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the ClipCaps value boxed; unboxing and dereferencing
 				// copies it out.
 				return *(ClipCaps*)IL2CPP.il2cpp_object_unbox(result);
@@ -65,11 +65,11 @@ namespace CustomTimeline.DialogueTimeline
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe DialogueClip() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueClip>.NativeClassPtr))
+		public unsafe DialogueClip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DialogueClip>.NativeClassPtr))
 		{
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(DialogueClip.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
