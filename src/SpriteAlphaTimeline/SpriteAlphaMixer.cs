@@ -76,8 +76,7 @@ namespace CustomTimeline.SpriteAlphaTimeline
                 // zero.
                 var array = stackalloc IntPtr[1];
                 array[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var value2 = (void**)array;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Clips_Public_set_Void_Il2CppReferenceArray_1_TimelineClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value2, out var exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Clips_Public_set_Void_Il2CppReferenceArray_1_TimelineClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -103,8 +102,7 @@ namespace CustomTimeline.SpriteAlphaTimeline
                 var array = stackalloc IntPtr[1];
                 // Passing null here hands the native setter a zero pointer.
                 array[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                var value2 = (void**)array;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Director_Public_set_Void_PlayableDirector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value2, out var exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Director_Public_set_Void_PlayableDirector_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

@@ -18,10 +18,9 @@ namespace CustomTimeline.SpriteAlphaTimeline
             var array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(director);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(driver);
-            var value = (void**)array;
             // Resolves the override on the native object before invoking, so a native subclass's
             // GatherProperties runs instead of always this class's.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GatherProperties_Public_Virtual_Void_PlayableDirector_IPropertyCollector_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out var exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GatherProperties_Public_Virtual_Void_PlayableDirector_IPropertyCollector_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
