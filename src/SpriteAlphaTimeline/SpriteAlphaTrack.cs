@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
 
